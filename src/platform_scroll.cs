@@ -3,6 +3,10 @@ using System;
 [Serializable]
 public partial class platform_scroll : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GameObject platform, lastPlatform;
+    public UnityEngine.Transform spawnPosition, destroyPosition;
+    public float spawnDistance;
+
     public platform_scroll() {
     }
 
