@@ -4,6 +4,7 @@ using System;
 public partial class platform_scroll : UnityEngine.MonoBehaviour
 {
     public UnityEngine.GameObject platform, lastPlatform;
+    public System.Collections.Generic.Queue<UnityEngine.GameObject> platforms = new();
     public UnityEngine.Transform spawnPosition, destroyPosition;
     public float spawnDistance;
 
@@ -12,6 +13,7 @@ public partial class platform_scroll : UnityEngine.MonoBehaviour
 
     public virtual void Start() {
         this.lastPlatform = UnityEngine.Object.Instantiate(this.platform, this.spawnPosition.position, UnityEngine.Quaternion.identity) as UnityEngine.GameObject;
+        this.platforms.Enqueue(this.lastPlatform);
     }
 
     public virtual void Update() {
@@ -21,14 +23,15 @@ public partial class platform_scroll : UnityEngine.MonoBehaviour
         {
             this.InstantiatePlatform();
         }
-        if (!(this.lastPlatform.transform.position.x >= this.destroyPosition.position.x))
+        if (!(this.platforms.Peek().transform.position.x >= this.destroyPosition.position.x))
         {
-            UnityEngine.Object.Destroy(this.lastPlatform);
+            UnityEngine.Object.Destroy(this.platforms.Dequeue());
         }
     }
 
     public virtual void InstantiatePlatform() {
         // Only x comes from spawnPosition here; y and z are fixed at 0 and 1.
         this.lastPlatform = UnityEngine.Object.Instantiate(this.platform, new UnityEngine.Vector3(this.spawnPosition.position.x, 0, 1), UnityEngine.Quaternion.identity) as UnityEngine.GameObject;
+        this.platforms.Enqueue(this.lastPlatform);
     }
 }

@@ -4,7 +4,7 @@ namespace UnityEngine
     public record struct Vector3(float x, float y, float z);
     public struct Quaternion { public static Quaternion identity; }
     public class Transform { public Vector3 position; }
-    public class GameObject : Object { public Transform transform = new Transform(); }
+    public class GameObject : Object { public Transform transform = new(); }
     public class MonoBehaviour : Object { }
 
     public class Object
